@@ -137,9 +137,9 @@ namespace Planet_Gaer_2
             }
             
 
-            // Setting the maximum to the point count means a full slider shows every segment.
-            slider8.Maximum = cnt;
-            slider8.Value = cnt;
+            // Setting the maximum to the segment count (cnt - 1) means a full slider shows every segment.
+            slider8.Maximum = cnt - 1;
+            slider8.Value = cnt - 1;
 
 
             // The largest y is mapped to half the canvas height less a 10 px margin. For example,
@@ -183,13 +183,13 @@ namespace Planet_Gaer_2
             if (canvas2.Children.Count >= slider8.Value)
             {
                 // Segments from the slider index up to the last one (cnt - 2) are hidden, then
-                // those down to the previous cut are shown again.
+                // those below it down to the previous cut are shown again.
                 for (int i = (int)cnt-2; i >= (int)slider8.Value; i--)
                 {
                     canvas2.Children[i].Visibility = Visibility.Hidden;
                 }
 
-                for (int i = (int)slider8.Value; i >= hiddenChild; i--)
+                for (int i = (int)slider8.Value - 1; i >= hiddenChild; i--)
                 {
                     canvas2.Children[i].Visibility = Visibility.Visible;
                 }
