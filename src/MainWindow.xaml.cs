@@ -81,7 +81,7 @@ namespace Planet_Gaer_2
             PtsX[0] = x2;
             PtsY[0] = y2;
             cnt = 1;
-            uint Ymax = 0;
+            double Ymax = 0;
             
 
             // Turns are rounded to a whole number, so the fine slider's hundredths never change
@@ -120,9 +120,9 @@ namespace Planet_Gaer_2
                 PtsX[cnt] = x2;
                 PtsY[cnt] = y2;
 
-                // Only positive y raises Ymax, and the cast drops the fraction. The scale below is
-                // based on this value.
-                if (y2 > Ymax) Ymax = (uint)y2;
+                // Only positive y raises Ymax, and its fraction is kept, so a curve whose y stays
+                // below 1 still gets a finite scale. The scale below is based on this value.
+                if (y2 > Ymax) Ymax = y2;
 
                 cnt++;
 
