@@ -39,9 +39,9 @@ namespace Planet_Gaer_2
             double d;
             
 
-            double da = 0.5;
+            double minGap = 0.5;
 
-            double dx = 0.1;
+            double dAlpha = 0.1;
 
             double l = slider1.Value;
 
@@ -92,7 +92,7 @@ namespace Planet_Gaer_2
 
             // Alpha advances 0.1 rad per step up to 2π·Lap. The loop can stop early once the path
             // comes back within 1 unit of its start on both axes.
-            for (Alpha = dx; Alpha <= (2 * Math.PI * Lap); Alpha += dx)
+            for (Alpha = dAlpha; Alpha <= (2 * Math.PI * Lap); Alpha += dAlpha)
             {
                 
                 Beta = Alpha * l / m * slider4.Value;
@@ -105,7 +105,7 @@ namespace Planet_Gaer_2
                     y2 = (m * Math.Sin(Beta) + n * Math.Sin(Gama) + y1);
                     // Points within 0.5 of the last kept point on both axes are dropped to cut the
                     // line count. This check runs only when the third arm exists.
-                    if ((Math.Abs(x2-PtsX[cnt-1])<da)&& (Math.Abs(y2-PtsY[cnt-1]) < da))
+                    if ((Math.Abs(x2-PtsX[cnt-1])<minGap)&& (Math.Abs(y2-PtsY[cnt-1]) < minGap))
                     {
                         continue;
                     }
