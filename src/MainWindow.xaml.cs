@@ -159,8 +159,8 @@ namespace Planet_Gaer_2
                     // The green channel fades with distance from the centre. It is 180 at the
                     // centre, and 40 where the scaled distance reaches half the canvas height (180
                     // - 140); farther out it fades on and stops at 0.
-                    Byte f1 = (Byte)Math.Max(0, 180 - d * scale / (canvas2.Height / 2) * 140);
-                    line.Stroke = new SolidColorBrush(System.Windows.Media.Color.FromRgb(0, f1, 255));
+                    Byte green = (Byte)Math.Max(0, 180 - d * scale / (canvas2.Height / 2) * 140);
+                    line.Stroke = new SolidColorBrush(System.Windows.Media.Color.FromRgb(0, green, 255));
                     // Segment i joins point i-1 to point i, so canvas child k is the segment
                     // ending at point k+1.
                     line.X1 = PtsX[i-1] * scale + canvas2.Width / 2;
